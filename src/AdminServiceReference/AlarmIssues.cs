@@ -1,0 +1,29 @@
+namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="AlarmIssues", Namespace="http://www.zalvofen.example/renretro/schemas/service/alert/1.0", ItemName="alarmIssue")]
+    [System.SerializableAttribute()]
+    public class AlarmIssues : System.Collections.Generic.List<AlarmIssue> {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AlarmIssue", Namespace="http://www.zalvofen.example/renretro/schemas/service/alert/1.0")]
+    [System.SerializableAttribute()]
+    public partial class AlarmIssue : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArtifactTrackingList", Namespace="http://www.vendor.example/renretro/schemas/service/biztalkApplication/1.0", ItemName="artifactTracking")]
+    [System.SerializableAttribute()]
+    public class ArtifactTrackingList : System.Collections.Generic.List<ArtifactTracking> {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ArtifactTracking", Namespace="http://www.vendor.example/renretro/schemas/service/biztalkApplication/1.0")]
+    [System.SerializableAttribute()]
+    public partial class ArtifactTracking : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}

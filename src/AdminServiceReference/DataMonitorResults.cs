@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
+    
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DataMonitorResults", Namespace="http://www.vendor.example/renretro/schemas/entity/scheduler/1.0", ItemName="result")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public class DataMonitorResults : System.Collections.Generic.List<DataMonitorResult> {
+    }
+}

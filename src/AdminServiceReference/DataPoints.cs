@@ -1,0 +1,29 @@
+namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DataPoints", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/graphData/1.0", ItemName="dataPoint")]
+    [System.SerializableAttribute()]
+    public class DataPoints : System.Collections.Generic.List<DataPoint> {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DataPoint", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/graphData/1.0")]
+    [System.SerializableAttribute()]
+    public partial class DataPoint : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}

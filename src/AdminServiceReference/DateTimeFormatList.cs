@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DateTimeFormatList", Namespace="http://www.vendor.example/renretro/schemas/entity/admin/1.0", ItemName="datetimeFormat")]
+    public class DateTimeFormatList : System.Collections.Generic.List<string> {
+    }
+}

@@ -1,0 +1,29 @@
+namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="EDIBatchStatusList", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/ediManagementService/1.0", ItemName="ediBatchStatus")]
+    [System.SerializableAttribute()]
+    public class EDIBatchStatusList : System.Collections.Generic.List<EDIBatchStatus> {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EDIBatchStatus", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/ediManagementService/1.0")]
+    [System.SerializableAttribute()]
+    public partial class EDIBatchStatus : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}

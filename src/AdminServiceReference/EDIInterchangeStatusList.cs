@@ -1,0 +1,29 @@
+namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="EDIInterchangeStatusList", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/ediManagementService/1.0", ItemName="ediInterchangeStatus")]
+    [System.SerializableAttribute()]
+    public class EDIInterchangeStatusList : System.Collections.Generic.List<EDIInterchangeStatus> {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EDIInterchangeStatus", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/ediManagementService/1.0")]
+    [System.SerializableAttribute()]
+    public partial class EDIInterchangeStatus : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="EDITransactionSetAggregateDetailList", Namespace="http://www.zalvofen.co.uk/renretro/schemas/entity/ediManagement/1.0", ItemName="detail")]
+    [System.SerializableAttribute()]
+    public class EDITransactionSetAggregateDetailList : System.Collections.Generic.List<EDITransactionSetAggregateDetail> {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RemoveLicenseActivationResponse", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/admin/1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class RemoveLicenseActivationResponse : BaseResponse {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ThrottlingType", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/analyticsService/1.0")]
+    public enum ThrottlingType : int {
+    }
+}

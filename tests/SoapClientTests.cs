@@ -1,0 +1,37 @@
+using System.ServiceModel;
+using Xunit;
+using Zalvofen.RenreTro.CreateAlarms.AdminServiceReference;
+
+namespace Zalvofen.RenreTro.CreateAlarms.Tests
+{
+    public class SoapClientTests
+    {
+        private static readonly string EnvironmentId = (string)RenreTro.Data["environmentId"];
+
+        [Fact]
+        public void AdminServiceClientReturnsTheLicenceCalculation()
+        {
+            using (var server = new RenreTro(withAccount: false))
+            {
+                var client = new AdminServiceClient("BasicHttpBinding_IAdminService", server.Url + "/AdminService.svc");
+                BizTalkLicenseCalculation licence = client.CalculateBizTalkLicense(EnvironmentId).licenseCalculation;
+                var expected = RenreTro.Data["licence"];
+                Assert.Equal((string)expected["productEdition"], licence.productEdition);
+                Assert.Equal((int)expected["nrOfServers"], licence.nrOfServers);
+                Assert.Equal((uint)expected["nrOfCPUCores"], licence.nrOfCPUCores);
+                Assert.Equal((double)expected["totalLicensePricing"], licence.totalLicensePricing);
+                Assert.Equal((string)expected["manufacturer"], licence.manufacturer);
+            }
+        }
+
+        [Fact]
+        public void AnUnknownEnvironmentIdEndsInAFault()
+        {
+            using (var server = new RenreTro(withAccount: false))
+            {
+                var client = new AdminServiceClient("BasicHttpBinding_IAdminService", server.Url + "/AdminService.svc");
+                Assert.Throws<FaultException>(() => client.CalculateBizTalkLicense("unknown"));
+            }
+        }
+    }
+}
