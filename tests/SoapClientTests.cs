@@ -1,6 +1,8 @@
+using System.Linq;
 using System.ServiceModel;
 using Xunit;
 using Zalvofen.RenreTro.CreateAlarms.AdminServiceReference;
+using Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference;
 
 namespace Zalvofen.RenreTro.CreateAlarms.Tests
 {
@@ -21,6 +23,18 @@ namespace Zalvofen.RenreTro.CreateAlarms.Tests
                 Assert.Equal((uint)expected["nrOfCPUCores"], licence.nrOfCPUCores);
                 Assert.Equal((double)expected["totalLicensePricing"], licence.totalLicensePricing);
                 Assert.Equal((string)expected["manufacturer"], licence.manufacturer);
+            }
+        }
+
+        [Fact]
+        public void BizTalkGroupServiceClientListsTheApplications()
+        {
+            using (var server = new RenreTro(withAccount: false))
+            {
+                var client = new BizTalkGroupServiceClient("BasicHttpBinding_IBizTalkGroupService", server.Url + "/BizTalkGroupService.svc");
+                var applications = client.GetBizTalkApplicationsList(EnvironmentId).biztalkApplications;
+                Assert.Equal(RenreTro.Data["applications"].Select(a => (string)a["name"]), applications.Select(a => a.name));
+                Assert.Equal(RenreTro.Data["applications"].Select(a => (bool)a["isSystem"]), applications.Select(a => a.isSystem));
             }
         }
 

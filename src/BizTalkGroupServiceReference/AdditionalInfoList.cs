@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="AdditionalInfoList", Namespace="http://www.zalvofen.co.uk/renretro/schemas/entity/ediManagement/1.0", ItemName="additionalInfo")]
+    [System.SerializableAttribute()]
+    public class AdditionalInfoList : System.Collections.Generic.List<AdditionalInfo> {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="AlarmIssues", Namespace="http://www.zalvofen.example/renretro/schemas/service/alert/1.0", ItemName="alarmIssue")]
+    [System.SerializableAttribute()]
+    public class AlarmIssues : System.Collections.Generic.List<AlarmIssue> {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="AlertHistoryBySMSCollection", Namespace="http://www.zalvofen.example/renretro/schemas/service/alert/1.0", ItemName="alertHistoryBySMS")]
+    [System.SerializableAttribute()]
+    public class AlertHistoryBySMSCollection : System.Collections.Generic.List<AlertHistoryBySMS> {
+    }
+}

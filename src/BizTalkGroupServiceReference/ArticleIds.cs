@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArticleIds", Namespace="http://www.zalvofen.co.uk/renretro/schemas/entity/esbManagement/1.0", ItemName="articleId")]
+    [System.SerializableAttribute()]
+    public class ArticleIds : System.Collections.Generic.List<string> {
+    }
+}

@@ -1,0 +1,29 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="BREVocabularyList", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/rulesEngineService/1.0", ItemName="breVocabulary")]
+    [System.SerializableAttribute()]
+    public class BREVocabularyList : System.Collections.Generic.List<BREVocabulary> {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BREVocabulary", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/rulesEngineService/1.0")]
+    [System.SerializableAttribute()]
+    public partial class BREVocabulary : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+    }
+}

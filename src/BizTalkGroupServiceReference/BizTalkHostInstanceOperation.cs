@@ -1,0 +1,7 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BizTalkHostInstanceOperation", Namespace="http://www.vendor.example/renretro/schemas/service/biztalkGroup/1.0")]
+    public enum BizTalkHostInstanceOperation : int {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DatabaseCollection", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/applicationMonitoring/1.0", ItemName="database")]
+    [System.SerializableAttribute()]
+    public class DatabaseCollection : System.Collections.Generic.List<Database> {
+    }
+}

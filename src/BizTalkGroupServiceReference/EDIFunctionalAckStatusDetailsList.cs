@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="EDIFunctionalAckStatusDetailsList", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/ediManagementService/1.0", ItemName="ediFunctionalAckStatusDetails")]
+    [System.SerializableAttribute()]
+    public class EDIFunctionalAckStatusDetailsList : System.Collections.Generic.List<EDIFunctionalAckStatusDetails> {
+    }
+}

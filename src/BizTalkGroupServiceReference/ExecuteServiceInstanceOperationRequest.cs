@@ -1,0 +1,39 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteServiceInstanceOperationRequest", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/biztalkQuery/1.0")]
+    public class ExecuteServiceInstanceOperationRequest : BaseRequest {
+        
+        private ServiceInstances serviceInstancesField;
+        
+        private ServiceInstanceOperation operationField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public ServiceInstances serviceInstances {
+            get {
+                return this.serviceInstancesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.serviceInstancesField, value) != true)) {
+                    this.serviceInstancesField = value;
+                    this.RaisePropertyChanged("serviceInstances");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public ServiceInstanceOperation operation {
+            get {
+                return this.operationField;
+            }
+            set {
+                if ((this.operationField.Equals(value) != true)) {
+                    this.operationField = value;
+                    this.RaisePropertyChanged("operation");
+                }
+            }
+        }
+    }
+}

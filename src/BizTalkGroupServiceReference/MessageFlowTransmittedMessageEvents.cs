@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="MessageFlowTransmittedMessageEvents", Namespace="http://www.zalvofen.co.uk/renretro/schemas/entity/query/1.0", ItemName="messageFlowTransmittedMessageEvent")]
+    [System.SerializableAttribute()]
+    public class MessageFlowTransmittedMessageEvents : System.Collections.Generic.List<MessageFlowTransmittedMessageEvent> {
+    }
+}

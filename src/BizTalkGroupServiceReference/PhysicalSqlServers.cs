@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="PhysicalSqlServers", Namespace="http://www.vendor.example/renretro/schemas/service/biztalkGroup/1.0", ItemName="physicalSqlServer")]
+    [System.SerializableAttribute()]
+    public class PhysicalSqlServers : System.Collections.Generic.List<PhysicalSqlServer> {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ServiceBusListeners", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/admin/1.0", ItemName="serviceBusListener")]
+    [System.SerializableAttribute()]
+    public class ServiceBusListeners : System.Collections.Generic.List<ServiceBusListener> {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="Users", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/admin/1.0", ItemName="user")]
+    [System.SerializableAttribute()]
+    public class Users : System.Collections.Generic.List<User> {
+    }
+}
