@@ -1,0 +1,9 @@
+namespace Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="Dashboards", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/environmentMgmt/1.0", ItemName="dashboard")]
+    [System.SerializableAttribute()]
+    public class Dashboards : System.Collections.Generic.List<Dashboard> {
+    }
+}

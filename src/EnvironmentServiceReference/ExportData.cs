@@ -1,0 +1,92 @@
+namespace Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ExportData", Namespace="http://www.zalvofen.co.uk/renretro/schemas/entity/environmentMgmt/1.0")]
+    [System.SerializableAttribute()]
+    public class ExportData : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private string versionField;
+        
+        private Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.BizTalkEnvironmentSetting environmentField;
+        
+        private Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.EnvironmentMetaData usedEnvironmentMetaDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.AlarmConfigurationList alarmConfigurationsField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
+        public string version {
+            get {
+                return this.versionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.versionField, value) != true)) {
+                    this.versionField = value;
+                    this.RaisePropertyChanged("version");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
+        public Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.BizTalkEnvironmentSetting environment {
+            get {
+                return this.environmentField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.environmentField, value) != true)) {
+                    this.environmentField = value;
+                    this.RaisePropertyChanged("environment");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=2)]
+        public Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.EnvironmentMetaData usedEnvironmentMetaData {
+            get {
+                return this.usedEnvironmentMetaDataField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.usedEnvironmentMetaDataField, value) != true)) {
+                    this.usedEnvironmentMetaDataField = value;
+                    this.RaisePropertyChanged("usedEnvironmentMetaData");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.AlarmConfigurationList alarmConfigurations {
+            get {
+                return this.alarmConfigurationsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.alarmConfigurationsField, value) != true)) {
+                    this.alarmConfigurationsField = value;
+                    this.RaisePropertyChanged("alarmConfigurations");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
