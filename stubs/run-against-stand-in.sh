@@ -13,5 +13,5 @@ sed -i "s#<value>http://localhost/RenreTro</value>#<value>http://localhost:$port
 mono stubs/bin/Debug/net48/RenreTroStandIn.exe "http://localhost:$port/RenreTro/" stubs/renretro-data.json 'APPSERVER\Administrator' '<password>' >/dev/null &
 standin=$!
 trap 'kill $standin; rm -rf "$run"' EXIT
-until (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; do sleep 0.2; done
+until (exec 3<>"/dev/tcp/localhost/$port") 2>/dev/null; do sleep 0.2; done
 mono "$run/CreateAlarms.exe"
