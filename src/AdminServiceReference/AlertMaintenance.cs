@@ -12,8 +12,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string commentField;
         
-        private Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.MaintenanceTimeUnit maintenanceTimeUnitField;
-        
         private int maintenanceTimeLengthField;
         
         private bool isActiveField;
@@ -49,19 +47,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
                 if ((object.ReferenceEquals(this.commentField, value) != true)) {
                     this.commentField = value;
                     this.RaisePropertyChanged("comment");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.MaintenanceTimeUnit maintenanceTimeUnit {
-            get {
-                return this.maintenanceTimeUnitField;
-            }
-            set {
-                if ((this.maintenanceTimeUnitField.Equals(value) != true)) {
-                    this.maintenanceTimeUnitField = value;
-                    this.RaisePropertyChanged("maintenanceTimeUnit");
                 }
             }
         }

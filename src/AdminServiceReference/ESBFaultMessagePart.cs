@@ -16,9 +16,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
         private string contentField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.ESBMessageContentType partContentTypeField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool isParsedField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -56,19 +53,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
                 if ((object.ReferenceEquals(this.contentField, value) != true)) {
                     this.contentField = value;
                     this.RaisePropertyChanged("content");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
-        public Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.ESBMessageContentType partContentType {
-            get {
-                return this.partContentTypeField;
-            }
-            set {
-                if ((this.partContentTypeField.Equals(value) != true)) {
-                    this.partContentTypeField = value;
-                    this.RaisePropertyChanged("partContentType");
                 }
             }
         }

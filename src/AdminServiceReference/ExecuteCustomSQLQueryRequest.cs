@@ -5,21 +5,5 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteCustomSQLQueryRequest", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/biztalkGroup/1.0")]
     public partial class ExecuteCustomSQLQueryRequest : Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.BaseRequest {
-        
-        [System.Runtime.Serialization.OptionalField()]
-        private Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.CustomSQLQuery queryField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.CustomSQLQuery query {
-            get {
-                return this.queryField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.queryField, value) != true)) {
-                    this.queryField = value;
-                    this.RaisePropertyChanged("query");
-                }
-            }
-        }
     }
 }

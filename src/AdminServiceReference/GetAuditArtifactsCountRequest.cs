@@ -8,8 +8,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
         
         private Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.CompositeFilter filterField;
         
-        private Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.GovernanceAuditType auditTypeField;
-        
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
         public Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.CompositeFilter filter {
             get {
@@ -19,19 +17,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
                 if ((object.ReferenceEquals(this.filterField, value) != true)) {
                     this.filterField = value;
                     this.RaisePropertyChanged("filter");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
-        public Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.GovernanceAuditType auditType {
-            get {
-                return this.auditTypeField;
-            }
-            set {
-                if ((this.auditTypeField.Equals(value) != true)) {
-                    this.auditTypeField = value;
-                    this.RaisePropertyChanged("auditType");
                 }
             }
         }

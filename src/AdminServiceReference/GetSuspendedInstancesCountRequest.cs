@@ -9,8 +9,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
         [System.Runtime.Serialization.OptionalField()]
         private string applicationNameField;
         
-        private Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.SuspendedInstancesLevel levelField;
-        
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string applicationName {
             get {
@@ -20,19 +18,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
                 if ((object.ReferenceEquals(this.applicationNameField, value) != true)) {
                     this.applicationNameField = value;
                     this.RaisePropertyChanged("applicationName");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.SuspendedInstancesLevel level {
-            get {
-                return this.levelField;
-            }
-            set {
-                if ((this.levelField.Equals(value) != true)) {
-                    this.levelField = value;
-                    this.RaisePropertyChanged("level");
                 }
             }
         }

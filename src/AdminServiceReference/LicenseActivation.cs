@@ -19,15 +19,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
         private LicenseEnvironmentType LicenseEnvironmentTypeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private LicenseEdition LicenseEditionField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private CommercialLicenseType CommercialLicenseTypeField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private LicenseEnterpriseEdition LicenseEnterpriseEditionField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string OrderNumberField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -55,13 +46,7 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
         private string LicenseKeyField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private LicenseAction LicenseActionField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string RenewedUserEmailField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private LicenseExpirtyStatus LicenseExpirtyStatusField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private ProductLicenseType ProductLicenseTypeField;
@@ -114,45 +99,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
                 if ((this.LicenseEnvironmentTypeField.Equals(value) != true)) {
                     this.LicenseEnvironmentTypeField = value;
                     this.RaisePropertyChanged("LicenseEnvironmentType");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
-        public LicenseEdition LicenseEdition {
-            get {
-                return this.LicenseEditionField;
-            }
-            set {
-                if ((this.LicenseEditionField.Equals(value) != true)) {
-                    this.LicenseEditionField = value;
-                    this.RaisePropertyChanged("LicenseEdition");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=4)]
-        public CommercialLicenseType CommercialLicenseType {
-            get {
-                return this.CommercialLicenseTypeField;
-            }
-            set {
-                if ((this.CommercialLicenseTypeField.Equals(value) != true)) {
-                    this.CommercialLicenseTypeField = value;
-                    this.RaisePropertyChanged("CommercialLicenseType");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
-        public LicenseEnterpriseEdition LicenseEnterpriseEdition {
-            get {
-                return this.LicenseEnterpriseEditionField;
-            }
-            set {
-                if ((this.LicenseEnterpriseEditionField.Equals(value) != true)) {
-                    this.LicenseEnterpriseEditionField = value;
-                    this.RaisePropertyChanged("LicenseEnterpriseEdition");
                 }
             }
         }
@@ -274,19 +220,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(Order=15)]
-        public LicenseAction LicenseAction {
-            get {
-                return this.LicenseActionField;
-            }
-            set {
-                if ((this.LicenseActionField.Equals(value) != true)) {
-                    this.LicenseActionField = value;
-                    this.RaisePropertyChanged("LicenseAction");
-                }
-            }
-        }
-        
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=16)]
         public string RenewedUserEmail {
             get {
@@ -296,19 +229,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
                 if ((object.ReferenceEquals(this.RenewedUserEmailField, value) != true)) {
                     this.RenewedUserEmailField = value;
                     this.RaisePropertyChanged("RenewedUserEmail");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=17)]
-        public LicenseExpirtyStatus LicenseExpirtyStatus {
-            get {
-                return this.LicenseExpirtyStatusField;
-            }
-            set {
-                if ((this.LicenseExpirtyStatusField.Equals(value) != true)) {
-                    this.LicenseExpirtyStatusField = value;
-                    this.RaisePropertyChanged("LicenseExpirtyStatus");
                 }
             }
         }

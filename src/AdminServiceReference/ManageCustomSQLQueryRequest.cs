@@ -6,22 +6,7 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="ManageCustomSQLQueryRequest", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/biztalkGroup/1.0")]
     public partial class ManageCustomSQLQueryRequest : Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.BaseRequest {
         
-        private Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.CustomSQLQuery queryField;
-        
         private Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.CustomSQLOperation operationField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.CustomSQLQuery query {
-            get {
-                return this.queryField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.queryField, value) != true)) {
-                    this.queryField = value;
-                    this.RaisePropertyChanged("query");
-                }
-            }
-        }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
         public Zalvofen.RenreTro.CreateAlarms.AdminServiceReference.CustomSQLOperation operation {

@@ -12,8 +12,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
 
         private string aliasField;
 
-        private PropertyDataType dataTypeField;
-
         private bool isListField;
 
         private bool isAutoCompleteField;
@@ -55,21 +53,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
                 if ((object.ReferenceEquals(this.aliasField, value) != true)) {
                     this.aliasField = value;
                     this.RaisePropertyChanged("alias");
-                }
-            }
-        }
-
-        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
-        public PropertyDataType dataType {
-            get {
-                return this.dataTypeField;
-            }
-            set {
-                if ((this.dataTypeField.Equals(value) != true)) {
-                    this.dataTypeField = value;
-                    // The notification fires only after the field is updated, so handlers reading
-                    // dataType see the new value.
-                    this.RaisePropertyChanged("dataType");
                 }
             }
         }

@@ -14,8 +14,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
 
         private string queryAliasField;
 
-        private QueryType queryTypeField;
-
         /// <summary>
         /// ExtensionData holds elements the service sent that this contract does not declare. They
         /// are written back unchanged when the object is sent again, so unknown data survives a
@@ -50,25 +48,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
                 if ((object.ReferenceEquals(this.queryAliasField, value) != true)) {
                     this.queryAliasField = value;
                     this.RaisePropertyChanged("queryAlias");
-                }
-            }
-        }
-
-        /// <summary>
-        /// queryType is a value type, so it always has a value and is always written. An instance
-        /// that was never set sends the enum's default member.
-        /// </summary>
-        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public QueryType queryType {
-            get {
-                return this.queryTypeField;
-            }
-            set {
-                // Equals on the enum compares values, so assigning the current value again raises
-                // no notification.
-                if ((this.queryTypeField.Equals(value) != true)) {
-                    this.queryTypeField = value;
-                    this.RaisePropertyChanged("queryType");
                 }
             }
         }

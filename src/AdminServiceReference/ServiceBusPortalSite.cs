@@ -29,10 +29,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
         
         private string siteCodeField;
         
-        private SiteStatus isSiteLiveField;
-        
-        private MappedStatus isUserMappedField;
-        
         private string environmentsField;
         
         private string renreTroVersionField;
@@ -149,32 +145,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
                 if ((object.ReferenceEquals(this.siteCodeField, value) != true)) {
                     this.siteCodeField = value;
                     this.RaisePropertyChanged("siteCode");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=8)]
-        public SiteStatus isSiteLive {
-            get {
-                return this.isSiteLiveField;
-            }
-            set {
-                if ((this.isSiteLiveField.Equals(value) != true)) {
-                    this.isSiteLiveField = value;
-                    this.RaisePropertyChanged("isSiteLive");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=9)]
-        public MappedStatus isUserMapped {
-            get {
-                return this.isUserMappedField;
-            }
-            set {
-                if ((this.isUserMappedField.Equals(value) != true)) {
-                    this.isUserMappedField = value;
-                    this.RaisePropertyChanged("isUserMapped");
                 }
             }
         }

@@ -11,8 +11,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
 
         private string queryAliasField;
 
-        private TrackingQueryType queryTypeField;
-
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -36,19 +34,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
                 if ((object.ReferenceEquals(this.queryAliasField, value) != true)) {
                     this.queryAliasField = value;
                     this.RaisePropertyChanged("queryAlias");
-                }
-            }
-        }
-
-        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public TrackingQueryType queryType {
-            get {
-                return this.queryTypeField;
-            }
-            set {
-                if ((this.queryTypeField.Equals(value) != true)) {
-                    this.queryTypeField = value;
-                    this.RaisePropertyChanged("queryType");
                 }
             }
         }

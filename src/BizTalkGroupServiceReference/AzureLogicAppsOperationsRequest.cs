@@ -12,9 +12,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int operationField;
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.AzureLogicAppList logicAppListField;
-        
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string subcriptionName {
             get {
@@ -37,19 +34,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
                 if ((this.operationField.Equals(value) != true)) {
                     this.operationField = value;
                     this.RaisePropertyChanged("operation");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.AzureLogicAppList logicAppList {
-            get {
-                return this.logicAppListField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.logicAppListField, value) != true)) {
-                    this.logicAppListField = value;
-                    this.RaisePropertyChanged("logicAppList");
                 }
             }
         }

@@ -5,21 +5,5 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="AzureSubscriptionRequest", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/admin/1.0")]
     public class AzureSubscriptionRequest : Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.BaseRequest {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.AzureSubscription subscriptionField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.AzureSubscription subscription {
-            get {
-                return this.subscriptionField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.subscriptionField, value) != true)) {
-                    this.subscriptionField = value;
-                    this.RaisePropertyChanged("subscription");
-                }
-            }
-        }
     }
 }

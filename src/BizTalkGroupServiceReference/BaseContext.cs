@@ -4,7 +4,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="BaseContext", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/basedatatypes/1.0")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BaseResponseContext))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(BaseRequestContext))]
     public class BaseContext : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         

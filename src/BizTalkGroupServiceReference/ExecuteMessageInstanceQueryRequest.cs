@@ -6,22 +6,7 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="ExecuteMessageInstanceQueryRequest", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/biztalkQuery/1.0")]
     public class ExecuteMessageInstanceQueryRequest : BaseRequest {
         
-        private QueryRequest queryField;
-        
         private int maxMatchesField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public QueryRequest query {
-            get {
-                return this.queryField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.queryField, value) != true)) {
-                    this.queryField = value;
-                    this.RaisePropertyChanged("query");
-                }
-            }
-        }
         
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
         public int maxMatches {

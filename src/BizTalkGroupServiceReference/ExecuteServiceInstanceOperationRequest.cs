@@ -8,8 +8,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
         
         private ServiceInstances serviceInstancesField;
         
-        private ServiceInstanceOperation operationField;
-        
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
         public ServiceInstances serviceInstances {
             get {
@@ -19,19 +17,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
                 if ((object.ReferenceEquals(this.serviceInstancesField, value) != true)) {
                     this.serviceInstancesField = value;
                     this.RaisePropertyChanged("serviceInstances");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
-        public ServiceInstanceOperation operation {
-            get {
-                return this.operationField;
-            }
-            set {
-                if ((this.operationField.Equals(value) != true)) {
-                    this.operationField = value;
-                    this.RaisePropertyChanged("operation");
                 }
             }
         }

@@ -13,11 +13,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
         
         private Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.BizTalkEnvironmentSetting environmentField;
         
-        private Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.EnvironmentMetaData usedEnvironmentMetaDataField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.AlarmConfigurationList alarmConfigurationsField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -50,32 +45,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
                 if ((object.ReferenceEquals(this.environmentField, value) != true)) {
                     this.environmentField = value;
                     this.RaisePropertyChanged("environment");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=2)]
-        public Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.EnvironmentMetaData usedEnvironmentMetaData {
-            get {
-                return this.usedEnvironmentMetaDataField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.usedEnvironmentMetaDataField, value) != true)) {
-                    this.usedEnvironmentMetaDataField = value;
-                    this.RaisePropertyChanged("usedEnvironmentMetaData");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.AlarmConfigurationList alarmConfigurations {
-            get {
-                return this.alarmConfigurationsField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.alarmConfigurationsField, value) != true)) {
-                    this.alarmConfigurationsField = value;
-                    this.RaisePropertyChanged("alarmConfigurations");
                 }
             }
         }

@@ -9,9 +9,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string companyField;
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.LicenseRequestEnvrionmentType environmentTypeField;
-        
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string company {
             get {
@@ -21,19 +18,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
                 if ((object.ReferenceEquals(this.companyField, value) != true)) {
                     this.companyField = value;
                     this.RaisePropertyChanged("company");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.LicenseRequestEnvrionmentType environmentType {
-            get {
-                return this.environmentTypeField;
-            }
-            set {
-                if ((this.environmentTypeField.Equals(value) != true)) {
-                    this.environmentTypeField = value;
-                    this.RaisePropertyChanged("environmentType");
                 }
             }
         }

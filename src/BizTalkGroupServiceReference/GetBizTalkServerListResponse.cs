@@ -5,21 +5,5 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="GetBizTalkServerListResponse", Namespace="http://www.zalvofen.example/renretro/schemas/service/biztalkGroup/1.0")]
     [System.SerializableAttribute()]
     public class GetBizTalkServerListResponse : BaseResponse {
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkServers biztalkServersField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkServers biztalkServers {
-            get {
-                return this.biztalkServersField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.biztalkServersField, value) != true)) {
-                    this.biztalkServersField = value;
-                    this.RaisePropertyChanged("biztalkServers");
-                }
-            }
-        }
     }
 }

@@ -6,23 +6,8 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="LicenseDeactivationRequest", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/admin/1.0")]
     public class LicenseDeactivationRequest : Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.BaseRequest {
         
-        private Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.LicenseRequest licenseRequestField;
-        
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool isManualDeactivationField;
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false)]
-        public Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference.LicenseRequest licenseRequest {
-            get {
-                return this.licenseRequestField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.licenseRequestField, value) != true)) {
-                    this.licenseRequestField = value;
-                    this.RaisePropertyChanged("licenseRequest");
-                }
-            }
-        }
         
         [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
         public bool isManualDeactivation {

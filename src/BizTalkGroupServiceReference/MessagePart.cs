@@ -19,9 +19,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
         private string contentField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PartContentType partContentTypeField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool isParsedField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -72,19 +69,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
                 if ((object.ReferenceEquals(this.contentField, value) != true)) {
                     this.contentField = value;
                     this.RaisePropertyChanged("Content");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
-        public PartContentType PartContentType {
-            get {
-                return this.partContentTypeField;
-            }
-            set {
-                if ((this.partContentTypeField.Equals(value) != true)) {
-                    this.partContentTypeField = value;
-                    this.RaisePropertyChanged("PartContentType");
                 }
             }
         }

@@ -40,9 +40,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
         private bool endDateEnabledField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private ReceiveHandler receiveHandlerField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private Pipeline receivePipelineField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -50,9 +47,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool isIgnoreMonitoringField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private EncryptCertificate encryptCertificateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool showScheduleWarningField;
@@ -241,19 +235,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=12)]
-        public ReceiveHandler receiveHandler {
-            get {
-                return this.receiveHandlerField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.receiveHandlerField, value) != true)) {
-                    this.receiveHandlerField = value;
-                    this.RaisePropertyChanged("receiveHandler");
-                }
-            }
-        }
-        
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=13)]
         public Pipeline receivePipeline {
             get {
@@ -289,19 +270,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
                 if ((this.isIgnoreMonitoringField.Equals(value) != true)) {
                     this.isIgnoreMonitoringField = value;
                     this.RaisePropertyChanged("isIgnoreMonitoring");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=16)]
-        public EncryptCertificate encryptCertificate {
-            get {
-                return this.encryptCertificateField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.encryptCertificateField, value) != true)) {
-                    this.encryptCertificateField = value;
-                    this.RaisePropertyChanged("encryptCertificate");
                 }
             }
         }

@@ -30,9 +30,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
         private ReceiveLocationCollection receiveLocationsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private TrackingTypes trackingField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private TransformsCollection inboundTransformsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -40,12 +37,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private ReceiveLocation primaryReceiveLocationField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private AuthenticationType authenticationField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private PulseMonSetting pulseMonSettingField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool isIgnoreMonitoringField;
@@ -151,19 +142,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
-        public TrackingTypes tracking {
-            get {
-                return this.trackingField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.trackingField, value) != true)) {
-                    this.trackingField = value;
-                    this.RaisePropertyChanged("tracking");
-                }
-            }
-        }
-        
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=8)]
         public TransformsCollection inboundTransforms {
             get {
@@ -199,32 +177,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
                 if ((object.ReferenceEquals(this.primaryReceiveLocationField, value) != true)) {
                     this.primaryReceiveLocationField = value;
                     this.RaisePropertyChanged("primaryReceiveLocation");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=11)]
-        public AuthenticationType authentication {
-            get {
-                return this.authenticationField;
-            }
-            set {
-                if ((this.authenticationField.Equals(value) != true)) {
-                    this.authenticationField = value;
-                    this.RaisePropertyChanged("authentication");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=12)]
-        public PulseMonSetting pulseMonSetting {
-            get {
-                return this.pulseMonSettingField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.pulseMonSettingField, value) != true)) {
-                    this.pulseMonSettingField = value;
-                    this.RaisePropertyChanged("pulseMonSetting");
                 }
             }
         }

@@ -10,9 +10,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private BizTalkMgmtDbPermissionCheck bizTalkMgmtDbPermissionCheckField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -20,19 +17,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
             }
             set {
                 this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public BizTalkMgmtDbPermissionCheck bizTalkMgmtDbPermissionCheck {
-            get {
-                return this.bizTalkMgmtDbPermissionCheckField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.bizTalkMgmtDbPermissionCheckField, value) != true)) {
-                    this.bizTalkMgmtDbPermissionCheckField = value;
-                    this.RaisePropertyChanged("bizTalkMgmtDbPermissionCheck");
-                }
             }
         }
         

@@ -9,15 +9,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.StringList biztalkServerNamesField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.StringList sqlServerNamesField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.StringList sqlServerInstanceNamesField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -25,45 +16,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference {
             }
             set {
                 this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.StringList biztalkServerNames {
-            get {
-                return this.biztalkServerNamesField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.biztalkServerNamesField, value) != true)) {
-                    this.biztalkServerNamesField = value;
-                    this.RaisePropertyChanged("biztalkServerNames");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
-        public Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.StringList sqlServerNames {
-            get {
-                return this.sqlServerNamesField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.sqlServerNamesField, value) != true)) {
-                    this.sqlServerNamesField = value;
-                    this.RaisePropertyChanged("sqlServerNames");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
-        public Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.StringList sqlServerInstanceNames {
-            get {
-                return this.sqlServerInstanceNamesField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.sqlServerInstanceNamesField, value) != true)) {
-                    this.sqlServerInstanceNamesField = value;
-                    this.RaisePropertyChanged("sqlServerInstanceNames");
-                }
             }
         }
         

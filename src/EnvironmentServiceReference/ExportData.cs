@@ -11,12 +11,7 @@ namespace Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference {
         
         private string versionField;
         
-        private Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.BizTalkEnvironmentSetting environmentField;
-        
         private Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.EnvironmentMetaData usedEnvironmentMetaDataField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.AlarmConfigurationList alarmConfigurationsField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -41,19 +36,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=1)]
-        public Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.BizTalkEnvironmentSetting environment {
-            get {
-                return this.environmentField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.environmentField, value) != true)) {
-                    this.environmentField = value;
-                    this.RaisePropertyChanged("environment");
-                }
-            }
-        }
-        
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=2)]
         public Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.EnvironmentMetaData usedEnvironmentMetaData {
             get {
@@ -63,19 +45,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference {
                 if ((object.ReferenceEquals(this.usedEnvironmentMetaDataField, value) != true)) {
                     this.usedEnvironmentMetaDataField = value;
                     this.RaisePropertyChanged("usedEnvironmentMetaData");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-        public Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.AlarmConfigurationList alarmConfigurations {
-            get {
-                return this.alarmConfigurationsField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.alarmConfigurationsField, value) != true)) {
-                    this.alarmConfigurationsField = value;
-                    this.RaisePropertyChanged("alarmConfigurations");
                 }
             }
         }

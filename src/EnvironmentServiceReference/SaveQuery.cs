@@ -15,11 +15,7 @@ namespace Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference {
         
         private bool showInDashboardField;
         
-        private Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.SaveQueryType queryTypeField;
-        
         private string querySubTypeField;
-        
-        private Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.CompositeFilter compositeFilterField;
         
         private int maxMatchesField;
         
@@ -72,19 +68,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
-        public Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.SaveQueryType queryType {
-            get {
-                return this.queryTypeField;
-            }
-            set {
-                if ((this.queryTypeField.Equals(value) != true)) {
-                    this.queryTypeField = value;
-                    this.RaisePropertyChanged("queryType");
-                }
-            }
-        }
-        
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=4)]
         public string querySubType {
             get {
@@ -94,19 +77,6 @@ namespace Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference {
                 if ((object.ReferenceEquals(this.querySubTypeField, value) != true)) {
                     this.querySubTypeField = value;
                     this.RaisePropertyChanged("querySubType");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, EmitDefaultValue=false, Order=5)]
-        public Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference.CompositeFilter compositeFilter {
-            get {
-                return this.compositeFilterField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.compositeFilterField, value) != true)) {
-                    this.compositeFilterField = value;
-                    this.RaisePropertyChanged("compositeFilter");
                 }
             }
         }

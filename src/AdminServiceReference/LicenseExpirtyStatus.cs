@@ -1,7 +1,0 @@
-namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="LicenseExpirtyStatus", Namespace="http://www.vendor.example/renretro/schemas/entity/admin/1.0")]
-    public enum LicenseExpirtyStatus : int {
-    }
-}

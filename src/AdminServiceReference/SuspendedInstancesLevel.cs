@@ -1,7 +1,0 @@
-namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="SuspendedInstancesLevel", Namespace="http://www.zalvofen.co.uk/renretro/schemas/service/biztalkGroup/1.0")]
-    public enum SuspendedInstancesLevel : int {
-    }
-}

@@ -1,9 +1,0 @@
-namespace Zalvofen.RenreTro.CreateAlarms.BizTalkApplicationServiceReference {
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ReceivePortCollection", Namespace="http://www.zalvofen.co.uk/renretro/schemas/entity/application/1.0", ItemName="receivePort")]
-    [System.SerializableAttribute()]
-    public class ReceivePortCollection : System.Collections.Generic.List<ReceivePort> {
-    }
-}

@@ -1,9 +1,0 @@
-namespace Zalvofen.RenreTro.CreateAlarms.BizTalkApplicationServiceReference {
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="TransformsCollection", Namespace="http://www.zalvofen.co.uk/renretro/schemas/entity/application/1.0", ItemName="transform")]
-    [System.SerializableAttribute()]
-    public class TransformsCollection : System.Collections.Generic.List<Transform> {
-    }
-}

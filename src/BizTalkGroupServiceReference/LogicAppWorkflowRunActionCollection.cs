@@ -1,9 +1,0 @@
-namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="LogicAppWorkflowRunActionCollection", Namespace="http://www.zalvofen.co.uk/renretro/schemas/entity/admin/1.0", ItemName="logicAppWorkflowRunAction")]
-    [System.SerializableAttribute()]
-    public class LogicAppWorkflowRunActionCollection : System.Collections.Generic.List<LogicAppWorkflowRunAction> {
-    }
-}

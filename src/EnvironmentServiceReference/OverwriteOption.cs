@@ -1,7 +1,0 @@
-namespace Zalvofen.RenreTro.CreateAlarms.EnvironmentServiceReference {
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="OverwriteOption", Namespace="http://www.zalvofen.co.uk/renretro/schemas/entity/environmentMgmt/1.0")]
-    public enum OverwriteOption : int {
-    }
-}
