@@ -661,7 +661,7 @@ namespace Zalvofen.RenreTro.CreateAlarms.AdminServiceReference {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string deployedAppServer {
             get {
                 return this.deployedAppServerField;
