@@ -153,7 +153,7 @@ namespace Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
         public string deployedAppServer {
             get {
                 return this.deployedAppServerField;
