@@ -1,5 +1,8 @@
+using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.Xml;
 using Xunit;
 using Zalvofen.RenreTro.CreateAlarms.AdminServiceReference;
 using Zalvofen.RenreTro.CreateAlarms.BizTalkGroupServiceReference;
@@ -45,6 +48,25 @@ namespace Zalvofen.RenreTro.CreateAlarms.Tests
             {
                 var client = new AdminServiceClient("BasicHttpBinding_IAdminService", server.Url + "/AdminService.svc");
                 Assert.Throws<FaultException>(() => client.CalculateBizTalkLicense("unknown"));
+            }
+        }
+
+        [Fact]
+        public void TheConnectionCheckResponseReadsTheAppServerThatFollowsTheVersion()
+        {
+            string context = "<context i:nil=\"true\" xmlns=\"http://www.zalvofen.co.uk/renretro/schemas/service/basedatatypes/1.0\"/>";
+            Assert.Equal("APPSERVER", Read<AdminServiceReference.IsManagedServicesConnectedResponse>(context).deployedAppServer);
+            Assert.Equal("APPSERVER", Read<BizTalkGroupServiceReference.IsManagedServicesConnectedResponse>("").deployedAppServer);
+        }
+
+        private static T Read<T>(string baseMembers)
+        {
+            string xml = "<IsManagedServicesConnectedResponse xmlns=\"http://www.zalvofen.co.uk/renretro/schemas/service/admin/1.0\""
+                + " xmlns:i=\"http://www.w3.org/2001/XMLSchema-instance\">" + baseMembers
+                + "<renretroVersion>5.0</renretroVersion><deployedAppServer>APPSERVER</deployedAppServer></IsManagedServicesConnectedResponse>";
+            using (var reader = XmlReader.Create(new StringReader(xml)))
+            {
+                return (T)new DataContractSerializer(typeof(T)).ReadObject(reader);
             }
         }
     }
